@@ -25,12 +25,15 @@ namespace NationalInstruments.SoftFrontPanel.Resources
 			// Resources are looked up in the assembly holding this class, so the cursor files must
 			// be embedded here.
 			System.Reflection.Assembly ResourceLoader = System.Reflection.Assembly.GetExecutingAssembly();
-			Stream ResourceStream = ResourceLoader.GetManifestResourceStream(name);
-			// An unknown name yields a null stream, and the caller gets no cursor.
-			if (ResourceStream == null)
-				return null;
-			Cursor ReturnCursor = new Cursor(ResourceStream);
-			return ReturnCursor;
+			using (Stream ResourceStream = ResourceLoader.GetManifestResourceStream(name))
+			{
+				// An unknown name yields a null stream, and the caller gets no cursor.
+				if (ResourceStream == null)
+					return null;
+				// The cursor reads the stream's data when it is built, so the stream is disposed after it.
+				Cursor ReturnCursor = new Cursor(ResourceStream);
+				return ReturnCursor;
+			}
 		}
 
 		public static Cursor PanMouseDown
