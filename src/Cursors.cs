@@ -16,7 +16,7 @@ namespace NationalInstruments.SoftFrontPanel.Resources
         }
 
 		/// <summary>
-		/// Fetchs the given resource from the executing assembly.
+		/// Fetches the given resource from the executing assembly.
 		/// </summary>
 		/// <param name="name">Name of the resource</param>
 		/// <returns>Cursor with the data from the specified resource</returns>
@@ -24,15 +24,14 @@ namespace NationalInstruments.SoftFrontPanel.Resources
 		{
 			// Resources are looked up in the assembly holding this class, so the cursor files must
 			// be embedded here.
-			System.Reflection.Assembly ResourceLoader = System.Reflection.Assembly.GetExecutingAssembly();
-			using (Stream ResourceStream = ResourceLoader.GetManifestResourceStream(name))
+			System.Reflection.Assembly assembly = System.Reflection.Assembly.GetExecutingAssembly();
+			using (Stream stream = assembly.GetManifestResourceStream(name))
 			{
 				// An unknown name yields a null stream, and the caller gets no cursor.
-				if (ResourceStream == null)
+				if (stream == null)
 					return null;
 				// The cursor reads the stream's data when it is built, so the stream is disposed after it.
-				Cursor ReturnCursor = new Cursor(ResourceStream);
-				return ReturnCursor;
+				return new Cursor(stream);
 			}
 		}
 
